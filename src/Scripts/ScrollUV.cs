@@ -1,0 +1,28 @@
+using System;
+using UnityEngine;
+
+[Serializable]
+public class ScrollUV : MonoBehaviour
+{
+	public float scrollSpeed_X;
+
+	public float scrollSpeed_Y;
+
+	public ScrollUV()
+	{
+		this.scrollSpeed_X = 0.5f;
+		this.scrollSpeed_Y = 0.5f;
+	}
+
+	public virtual void Update()
+	{
+		float num = Time.time * this.scrollSpeed_X;
+		float num2 = Time.time * this.scrollSpeed_Y;
+
+		renderer.material.mainTextureOffset = new Vector2(num, num2);
+	}
+
+	public virtual void Main()
+	{
+	}
+}
