@@ -16,10 +16,7 @@ public class ScrollUV : MonoBehaviour
 
 	public virtual void Update()
 	{
-		float num = Time.time * this.scrollSpeed_X;
-		float num2 = Time.time * this.scrollSpeed_Y;
-
-		renderer.material.mainTextureOffset = new Vector2(num, num2);
+		renderer.material.mainTextureOffset = new Vector2(Time.time * this.scrollSpeed_X, Time.time * this.scrollSpeed_Y);
 	}
 
 	public virtual void Main()
